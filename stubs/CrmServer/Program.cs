@@ -119,7 +119,7 @@ namespace CrmServer
                 case "Delete":
                     Entity deleted = Find(records, Read<string>(operation, "entityName"), Read<Guid>(operation, "id"));
                     records.Remove(deleted.Id);
-                    foreach (Entity component in Select(records, "solutioncomponent", "objectid", deleted.Id))
+                    foreach (Entity component in Select(records, "solutioncomponent", new ConditionExpression("objectid", ConditionOperator.Equal, deleted.Id)))
                     {
                         records.Remove(component.Id);
                     }
@@ -135,7 +135,7 @@ namespace CrmServer
                         throw new CrmFault(NotHandled, "Only a QueryExpression with Equal conditions joined by And is handled");
                     }
                     EntityCollection collection = new EntityCollection { EntityName = query.EntityName };
-                    collection.Entities.AddRange(Select(records, query.EntityName, query.Criteria.Conditions.SelectMany(condition => new[] { condition.AttributeName, condition.Values[0] }).ToArray())
+                    collection.Entities.AddRange(Select(records, query.EntityName, query.Criteria.Conditions.ToArray())
                         .Select(entity => Project(entity, query.ColumnSet)));
                     result = collection;
                     resultType = typeof(EntityCollection);
@@ -148,7 +148,7 @@ namespace CrmServer
                     {
                         throw new CrmFault(NotHandled, "The request " + executed.RequestName + " is not handled by the CRM stand-in");
                     }
-                    Entity solution = Select(records, "solution", "uniquename", request.SolutionUniqueName).FirstOrDefault();
+                    Entity solution = Select(records, "solution", new ConditionExpression("uniquename", ConditionOperator.Equal, request.SolutionUniqueName)).FirstOrDefault();
                     if (solution == null)
                     {
                         throw new CrmFault(ObjectDoesNotExist, "solution With UniqueName = " + request.SolutionUniqueName + " Does Not Exist");
@@ -235,13 +235,13 @@ namespace CrmServer
         }
 
         /// <summary>
-        /// The records of an entity whose attributes equal the given values (name, value, name, value ...).
+        /// The records of an entity whose attributes equal the values of all the (Equal) conditions.
         /// </summary>
-        private static List<Entity> Select(Dictionary<Guid, Entity> records, string entityName, params object[] conditions)
+        private static List<Entity> Select(Dictionary<Guid, Entity> records, string entityName, params ConditionExpression[] conditions)
         {
             return records.Values.Where(entity => entity.LogicalName == entityName
-                && Enumerable.Range(0, conditions.Length / 2).All(i => entity.Contains((string)conditions[2 * i])
-                    && string.Equals(Text(entity[(string)conditions[2 * i]]), Text(conditions[2 * i + 1]), StringComparison.OrdinalIgnoreCase))).ToList();
+                && conditions.All(condition => entity.Contains(condition.AttributeName)
+                    && string.Equals(Text(entity[condition.AttributeName]), Text(condition.Values[0]), StringComparison.OrdinalIgnoreCase))).ToList();
         }
 
         private static string Text(object value)
