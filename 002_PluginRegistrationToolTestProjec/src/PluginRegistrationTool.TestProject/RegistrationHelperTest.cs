@@ -170,10 +170,12 @@ namespace PluginRegistrationToolTestProject
             }
             Assert.AreEqual(2, Find(service, "solutioncomponent").Count, "registered twice");
 
-            pluginstep.PrimaryEntity = "lead";
+            pluginstep.PrimaryEntity = "MyEntity";
             Assert.IsFalse(target.Register(assembly), "a message the primary entity does not have");
+            Assert.AreEqual(0, Find(service, "pluginassembly").Count, "left registered after a failed Register");
             pluginstep.PluginMessage = "MyMessage";
             Assert.IsFalse(target.Register(assembly), "a message the organization does not have");
+            Assert.AreEqual(0, Find(service, "pluginassembly").Count, "left registered after a failed Register");
 
             pluginstep.PluginMessage = "Create";
             pluginstep.PrimaryEntity = "account";

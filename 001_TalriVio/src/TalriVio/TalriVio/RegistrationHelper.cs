@@ -37,7 +37,8 @@ namespace PluginRegistrationTool
 
         /// <summary>
         /// Registers each assembly anew, replacing an earlier registration of the same assembly name.
-        /// False when a step names a message, or a message and primary entity, that the organization does not have.
+        /// False when a step names a message, or a message and primary entity, that the organization does not have;
+        /// the assembly is then left unregistered.
         /// </summary>
         public bool Register(AssemblyRegistration assemblyRegistration)
         {
@@ -103,12 +104,14 @@ namespace PluginRegistrationTool
                     Entity message = XrmConnection.Find(service, "sdkmessage", "name", pluginStep.PluginMessage).FirstOrDefault();
                     if (message == null)
                     {
+                        Unregister(service, assemblyName.Name);
                         return false;
                     }
                     Entity filter = XrmConnection.Find(service, "sdkmessagefilter",
                         "sdkmessageid", message.Id, "primaryobjecttypecode", pluginStep.PrimaryEntity).FirstOrDefault();
                     if (filter == null)
                     {
+                        Unregister(service, assemblyName.Name);
                         return false;
                     }
 
