@@ -89,8 +89,8 @@ namespace PluginRegistrationToolTestProject
                 var doc = new System.Xml.XmlDocument();
                 doc.Load(@"../../../Xrm/PluginRegistration.TestProject/AssemblyRegistration.xml");  
 
-                Assert.AreEqual(true, target.Register((IXPathNavigable)doc));
-                Assert.AreEqual(true, target.Unregister((IXPathNavigable)doc));
+                Assert.AreEqual(true, target.Register(doc));
+                Assert.AreEqual(true, target.Unregister(doc));
                 target_solution.DeleteSolution("MySolution");
             }
             catch (System.ServiceModel.FaultException<Microsoft.Xrm.Sdk.OrganizationServiceFault> e)
